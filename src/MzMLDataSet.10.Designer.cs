@@ -11,6 +11,70 @@ namespace PSI_Interface.MSData.mzML_DataSet {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class precursorListRow : System.Data.DataRow {
+            
+            private precursorListDataTable tableprecursorList;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal precursorListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableprecursorList = ((precursorListDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ulong count {
+                get {
+                    return ((ulong)(this[this.tableprecursorList.countColumn]));
+                }
+                set {
+                    this[this.tableprecursorList.countColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int precursorList_Id {
+                get {
+                    return ((int)(this[this.tableprecursorList.precursorList_IdColumn]));
+                }
+                set {
+                    this[this.tableprecursorList.precursorList_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int spectrum_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tableprecursorList.spectrum_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'spectrum_Id\' in table \'precursorList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableprecursorList.spectrum_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public spectrumRow spectrumRow {
+                get {
+                    return ((spectrumRow)(this.GetParentRow(this.Table.ParentRelations["spectrum_precursorList"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["spectrum_precursorList"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isspectrum_IdNull() {
+                return this.IsNull(this.tableprecursorList.spectrum_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setspectrum_IdNull() {
+                this[this.tableprecursorList.spectrum_IdColumn] = global::System.Convert.DBNull;
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MzMLDataSet.precursorRow[] GetprecursorRows() {
                 if ((this.Table.ChildRelations["precursorList_precursor"] == null)) {
@@ -894,6 +958,441 @@ namespace PSI_Interface.MSData.mzML_DataSet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Setchromatogram_IdNull() {
                 this[this.tablebinaryDataArrayList.chromatogram_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public binaryDataArrayRow[] GetbinaryDataArrayRows() {
+                if ((this.Table.ChildRelations["binaryDataArrayList_binaryDataArray"] == null)) {
+                    return new binaryDataArrayRow[0];
+                }
+                else {
+                    return ((binaryDataArrayRow[])(this.GetChildRows(this.Table.ChildRelations["binaryDataArrayList_binaryDataArray"])));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class binaryDataArrayRow : global::System.Data.DataRow {
+            
+            private binaryDataArrayDataTable tablebinaryDataArray;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal binaryDataArrayRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablebinaryDataArray = ((binaryDataArrayDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ulong arrayLength {
+                get {
+                    try {
+                        return ((ulong)(this[this.tablebinaryDataArray.arrayLengthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'arrayLength\' in table \'binaryDataArray\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablebinaryDataArray.arrayLengthColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dataProcessingRef {
+                get {
+                    try {
+                        return ((string)(this[this.tablebinaryDataArray.dataProcessingRefColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'dataProcessingRef\' in table \'binaryDataArray\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablebinaryDataArray.dataProcessingRefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ulong encodedLength {
+                get {
+                    return ((ulong)(this[this.tablebinaryDataArray.encodedLengthColumn]));
+                }
+                set {
+                    this[this.tablebinaryDataArray.encodedLengthColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte[] binary {
+                get {
+                    return ((byte[])(this[this.tablebinaryDataArray.binaryColumn]));
+                }
+                set {
+                    this[this.tablebinaryDataArray.binaryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int binaryDataArray_Id {
+                get {
+                    return ((int)(this[this.tablebinaryDataArray.binaryDataArray_IdColumn]));
+                }
+                set {
+                    this[this.tablebinaryDataArray.binaryDataArray_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int binaryDataArrayList_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablebinaryDataArray.binaryDataArrayList_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'binaryDataArrayList_Id\' in table \'binaryDataArray\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablebinaryDataArray.binaryDataArrayList_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public binaryDataArrayListRow binaryDataArrayListRow {
+                get {
+                    return ((binaryDataArrayListRow)(this.GetParentRow(this.Table.ParentRelations["binaryDataArrayList_binaryDataArray"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["binaryDataArrayList_binaryDataArray"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsarrayLengthNull() {
+                return this.IsNull(this.tablebinaryDataArray.arrayLengthColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetarrayLengthNull() {
+                this[this.tablebinaryDataArray.arrayLengthColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdataProcessingRefNull() {
+                return this.IsNull(this.tablebinaryDataArray.dataProcessingRefColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdataProcessingRefNull() {
+                this[this.tablebinaryDataArray.dataProcessingRefColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsbinaryDataArrayList_IdNull() {
+                return this.IsNull(this.tablebinaryDataArray.binaryDataArrayList_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetbinaryDataArrayList_IdNull() {
+                this[this.tablebinaryDataArray.binaryDataArrayList_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public referenceableParamGroupRefRow[] GetreferenceableParamGroupRefRows() {
+                if ((this.Table.ChildRelations["binaryDataArray_referenceableParamGroupRef"] == null)) {
+                    return new referenceableParamGroupRefRow[0];
+                }
+                else {
+                    return ((referenceableParamGroupRefRow[])(this.GetChildRows(this.Table.ChildRelations["binaryDataArray_referenceableParamGroupRef"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public cvParamRow[] GetcvParamRows() {
+                if ((this.Table.ChildRelations["binaryDataArray_cvParam"] == null)) {
+                    return new cvParamRow[0];
+                }
+                else {
+                    return ((cvParamRow[])(this.GetChildRows(this.Table.ChildRelations["binaryDataArray_cvParam"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public userParamRow[] GetuserParamRows() {
+                if ((this.Table.ChildRelations["binaryDataArray_userParam"] == null)) {
+                    return new userParamRow[0];
+                }
+                else {
+                    return ((userParamRow[])(this.GetChildRows(this.Table.ChildRelations["binaryDataArray_userParam"])));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class chromatogramListRow : global::System.Data.DataRow {
+            
+            private chromatogramListDataTable tablechromatogramList;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal chromatogramListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablechromatogramList = ((chromatogramListDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ulong count {
+                get {
+                    return ((ulong)(this[this.tablechromatogramList.countColumn]));
+                }
+                set {
+                    this[this.tablechromatogramList.countColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string defaultDataProcessingRef {
+                get {
+                    return ((string)(this[this.tablechromatogramList.defaultDataProcessingRefColumn]));
+                }
+                set {
+                    this[this.tablechromatogramList.defaultDataProcessingRefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int chromatogramList_Id {
+                get {
+                    return ((int)(this[this.tablechromatogramList.chromatogramList_IdColumn]));
+                }
+                set {
+                    this[this.tablechromatogramList.chromatogramList_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int run_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablechromatogramList.run_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'run_Id\' in table \'chromatogramList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablechromatogramList.run_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public runRow runRow {
+                get {
+                    return ((runRow)(this.GetParentRow(this.Table.ParentRelations["run_chromatogramList"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["run_chromatogramList"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isrun_IdNull() {
+                return this.IsNull(this.tablechromatogramList.run_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setrun_IdNull() {
+                this[this.tablechromatogramList.run_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public chromatogramRow[] GetchromatogramRows() {
+                if ((this.Table.ChildRelations["chromatogramList_chromatogram"] == null)) {
+                    return new chromatogramRow[0];
+                }
+                else {
+                    return ((chromatogramRow[])(this.GetChildRows(this.Table.ChildRelations["chromatogramList_chromatogram"])));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class chromatogramRow : global::System.Data.DataRow {
+            
+            private chromatogramDataTable tablechromatogram;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal chromatogramRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablechromatogram = ((chromatogramDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string id {
+                get {
+                    return ((string)(this[this.tablechromatogram.idColumn]));
+                }
+                set {
+                    this[this.tablechromatogram.idColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ulong index {
+                get {
+                    return ((ulong)(this[this.tablechromatogram.indexColumn]));
+                }
+                set {
+                    this[this.tablechromatogram.indexColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int defaultArrayLength {
+                get {
+                    return ((int)(this[this.tablechromatogram.defaultArrayLengthColumn]));
+                }
+                set {
+                    this[this.tablechromatogram.defaultArrayLengthColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dataProcessingRef {
+                get {
+                    try {
+                        return ((string)(this[this.tablechromatogram.dataProcessingRefColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'dataProcessingRef\' in table \'chromatogram\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablechromatogram.dataProcessingRefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int chromatogram_Id {
+                get {
+                    return ((int)(this[this.tablechromatogram.chromatogram_IdColumn]));
+                }
+                set {
+                    this[this.tablechromatogram.chromatogram_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int chromatogramList_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablechromatogram.chromatogramList_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'chromatogramList_Id\' in table \'chromatogram\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablechromatogram.chromatogramList_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public chromatogramListRow chromatogramListRow {
+                get {
+                    return ((chromatogramListRow)(this.GetParentRow(this.Table.ParentRelations["chromatogramList_chromatogram"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["chromatogramList_chromatogram"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdataProcessingRefNull() {
+                return this.IsNull(this.tablechromatogram.dataProcessingRefColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdataProcessingRefNull() {
+                this[this.tablechromatogram.dataProcessingRefColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IschromatogramList_IdNull() {
+                return this.IsNull(this.tablechromatogram.chromatogramList_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetchromatogramList_IdNull() {
+                this[this.tablechromatogram.chromatogramList_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public referenceableParamGroupRefRow[] GetreferenceableParamGroupRefRows() {
+                if ((this.Table.ChildRelations["chromatogram_referenceableParamGroupRef"] == null)) {
+                    return new referenceableParamGroupRefRow[0];
+                }
+                else {
+                    return ((referenceableParamGroupRefRow[])(this.GetChildRows(this.Table.ChildRelations["chromatogram_referenceableParamGroupRef"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public cvParamRow[] GetcvParamRows() {
+                if ((this.Table.ChildRelations["chromatogram_cvParam"] == null)) {
+                    return new cvParamRow[0];
+                }
+                else {
+                    return ((cvParamRow[])(this.GetChildRows(this.Table.ChildRelations["chromatogram_cvParam"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public userParamRow[] GetuserParamRows() {
+                if ((this.Table.ChildRelations["chromatogram_userParam"] == null)) {
+                    return new userParamRow[0];
+                }
+                else {
+                    return ((userParamRow[])(this.GetChildRows(this.Table.ChildRelations["chromatogram_userParam"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public precursorRow[] GetprecursorRows() {
+                if ((this.Table.ChildRelations["chromatogram_precursor"] == null)) {
+                    return new precursorRow[0];
+                }
+                else {
+                    return ((precursorRow[])(this.GetChildRows(this.Table.ChildRelations["chromatogram_precursor"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public productRow[] GetproductRows() {
+                if ((this.Table.ChildRelations["chromatogram_product"] == null)) {
+                    return new productRow[0];
+                }
+                else {
+                    return ((productRow[])(this.GetChildRows(this.Table.ChildRelations["chromatogram_product"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public binaryDataArrayListRow[] GetbinaryDataArrayListRows() {
+                if ((this.Table.ChildRelations["chromatogram_binaryDataArrayList"] == null)) {
+                    return new binaryDataArrayListRow[0];
+                }
+                else {
+                    return ((binaryDataArrayListRow[])(this.GetChildRows(this.Table.ChildRelations["chromatogram_binaryDataArrayList"])));
+                }
             }
         }
     }

@@ -11,6 +11,491 @@ namespace PSI_Interface.MSData.mzML_DataSet {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class mzMLRow : global::System.Data.DataRow {
+            
+            private mzMLDataTable tablemzML;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal mzMLRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablemzML = ((mzMLDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string accession {
+                get {
+                    try {
+                        return ((string)(this[this.tablemzML.accessionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'accession\' in table \'mzML\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablemzML.accessionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string version {
+                get {
+                    return ((string)(this[this.tablemzML.versionColumn]));
+                }
+                set {
+                    this[this.tablemzML.versionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string id {
+                get {
+                    try {
+                        return ((string)(this[this.tablemzML.idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id\' in table \'mzML\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablemzML.idColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int mzML_Id {
+                get {
+                    return ((int)(this[this.tablemzML.mzML_IdColumn]));
+                }
+                set {
+                    this[this.tablemzML.mzML_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int indexedmzML_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablemzML.indexedmzML_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'indexedmzML_Id\' in table \'mzML\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablemzML.indexedmzML_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public IndexedMzMLDataSet.indexedmzMLRow indexedmzMLRow {
+                get {
+                    return ((IndexedMzMLDataSet.indexedmzMLRow)(this.GetParentRow(this.Table.ParentRelations["indexedmzML_mzML"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["indexedmzML_mzML"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsaccessionNull() {
+                return this.IsNull(this.tablemzML.accessionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetaccessionNull() {
+                this[this.tablemzML.accessionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsidNull() {
+                return this.IsNull(this.tablemzML.idColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetidNull() {
+                this[this.tablemzML.idColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsindexedmzML_IdNull() {
+                return this.IsNull(this.tablemzML.indexedmzML_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetindexedmzML_IdNull() {
+                this[this.tablemzML.indexedmzML_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public cvListRow[] GetcvListRows() {
+                if ((this.Table.ChildRelations["mzML_cvList"] == null)) {
+                    return new cvListRow[0];
+                }
+                else {
+                    return ((cvListRow[])(this.GetChildRows(this.Table.ChildRelations["mzML_cvList"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public fileDescriptionRow[] GetfileDescriptionRows() {
+                if ((this.Table.ChildRelations["mzML_fileDescription"] == null)) {
+                    return new fileDescriptionRow[0];
+                }
+                else {
+                    return ((fileDescriptionRow[])(this.GetChildRows(this.Table.ChildRelations["mzML_fileDescription"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public referenceableParamGroupListRow[] GetreferenceableParamGroupListRows() {
+                if ((this.Table.ChildRelations["mzML_referenceableParamGroupList"] == null)) {
+                    return new referenceableParamGroupListRow[0];
+                }
+                else {
+                    return ((referenceableParamGroupListRow[])(this.GetChildRows(this.Table.ChildRelations["mzML_referenceableParamGroupList"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sampleListRow[] GetsampleListRows() {
+                if ((this.Table.ChildRelations["mzML_sampleList"] == null)) {
+                    return new sampleListRow[0];
+                }
+                else {
+                    return ((sampleListRow[])(this.GetChildRows(this.Table.ChildRelations["mzML_sampleList"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public softwareListRow[] GetsoftwareListRows() {
+                if ((this.Table.ChildRelations["mzML_softwareList"] == null)) {
+                    return new softwareListRow[0];
+                }
+                else {
+                    return ((softwareListRow[])(this.GetChildRows(this.Table.ChildRelations["mzML_softwareList"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public scanSettingsListRow[] GetscanSettingsListRows() {
+                if ((this.Table.ChildRelations["mzML_scanSettingsList"] == null)) {
+                    return new scanSettingsListRow[0];
+                }
+                else {
+                    return ((scanSettingsListRow[])(this.GetChildRows(this.Table.ChildRelations["mzML_scanSettingsList"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public instrumentConfigurationListRow[] GetinstrumentConfigurationListRows() {
+                if ((this.Table.ChildRelations["mzML_instrumentConfigurationList"] == null)) {
+                    return new instrumentConfigurationListRow[0];
+                }
+                else {
+                    return ((instrumentConfigurationListRow[])(this.GetChildRows(this.Table.ChildRelations["mzML_instrumentConfigurationList"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dataProcessingListRow[] GetdataProcessingListRows() {
+                if ((this.Table.ChildRelations["mzML_dataProcessingList"] == null)) {
+                    return new dataProcessingListRow[0];
+                }
+                else {
+                    return ((dataProcessingListRow[])(this.GetChildRows(this.Table.ChildRelations["mzML_dataProcessingList"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public runRow[] GetrunRows() {
+                if ((this.Table.ChildRelations["mzML_run"] == null)) {
+                    return new runRow[0];
+                }
+                else {
+                    return ((runRow[])(this.GetChildRows(this.Table.ChildRelations["mzML_run"])));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class cvListRow : global::System.Data.DataRow {
+            
+            private cvListDataTable tablecvList;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal cvListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablecvList = ((cvListDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ulong count {
+                get {
+                    return ((ulong)(this[this.tablecvList.countColumn]));
+                }
+                set {
+                    this[this.tablecvList.countColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int cvList_Id {
+                get {
+                    return ((int)(this[this.tablecvList.cvList_IdColumn]));
+                }
+                set {
+                    this[this.tablecvList.cvList_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int mzML_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablecvList.mzML_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'mzML_Id\' in table \'cvList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablecvList.mzML_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public mzMLRow mzMLRow {
+                get {
+                    return ((mzMLRow)(this.GetParentRow(this.Table.ParentRelations["mzML_cvList"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["mzML_cvList"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsmzML_IdNull() {
+                return this.IsNull(this.tablecvList.mzML_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetmzML_IdNull() {
+                this[this.tablecvList.mzML_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public cvRow[] GetcvRows() {
+                if ((this.Table.ChildRelations["cvList_cv"] == null)) {
+                    return new cvRow[0];
+                }
+                else {
+                    return ((cvRow[])(this.GetChildRows(this.Table.ChildRelations["cvList_cv"])));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class cvRow : global::System.Data.DataRow {
+            
+            private cvDataTable tablecv;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal cvRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablecv = ((cvDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string id {
+                get {
+                    return ((string)(this[this.tablecv.idColumn]));
+                }
+                set {
+                    this[this.tablecv.idColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fullName {
+                get {
+                    return ((string)(this[this.tablecv.fullNameColumn]));
+                }
+                set {
+                    this[this.tablecv.fullNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string version {
+                get {
+                    try {
+                        return ((string)(this[this.tablecv.versionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'version\' in table \'cv\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablecv.versionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Uri URI {
+                get {
+                    return ((global::System.Uri)(this[this.tablecv.URIColumn]));
+                }
+                set {
+                    this[this.tablecv.URIColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int cvList_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablecv.cvList_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'cvList_Id\' in table \'cv\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablecv.cvList_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public cvListRow cvListRow {
+                get {
+                    return ((cvListRow)(this.GetParentRow(this.Table.ParentRelations["cvList_cv"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["cvList_cv"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsversionNull() {
+                return this.IsNull(this.tablecv.versionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetversionNull() {
+                this[this.tablecv.versionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IscvList_IdNull() {
+                return this.IsNull(this.tablecv.cvList_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetcvList_IdNull() {
+                this[this.tablecv.cvList_IdColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class fileDescriptionRow : global::System.Data.DataRow {
+            
+            private fileDescriptionDataTable tablefileDescription;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal fileDescriptionRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablefileDescription = ((fileDescriptionDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int fileDescription_Id {
+                get {
+                    return ((int)(this[this.tablefileDescription.fileDescription_IdColumn]));
+                }
+                set {
+                    this[this.tablefileDescription.fileDescription_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int mzML_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablefileDescription.mzML_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'mzML_Id\' in table \'fileDescription\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablefileDescription.mzML_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public mzMLRow mzMLRow {
+                get {
+                    return ((mzMLRow)(this.GetParentRow(this.Table.ParentRelations["mzML_fileDescription"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["mzML_fileDescription"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsmzML_IdNull() {
+                return this.IsNull(this.tablefileDescription.mzML_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetmzML_IdNull() {
+                this[this.tablefileDescription.mzML_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public fileContentRow[] GetfileContentRows() {
+                if ((this.Table.ChildRelations["fileDescription_fileContent"] == null)) {
+                    return new fileContentRow[0];
+                }
+                else {
+                    return ((fileContentRow[])(this.GetChildRows(this.Table.ChildRelations["fileDescription_fileContent"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sourceFileListRow[] GetsourceFileListRows() {
+                if ((this.Table.ChildRelations["fileDescription_sourceFileList"] == null)) {
+                    return new sourceFileListRow[0];
+                }
+                else {
+                    return ((sourceFileListRow[])(this.GetChildRows(this.Table.ChildRelations["fileDescription_sourceFileList"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public contactRow[] GetcontactRows() {
+                if ((this.Table.ChildRelations["fileDescription_contact"] == null)) {
+                    return new contactRow[0];
+                }
+                else {
+                    return ((contactRow[])(this.GetChildRows(this.Table.ChildRelations["fileDescription_contact"])));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class fileContentRow : global::System.Data.DataRow {
             
             private fileContentDataTable tablefileContent;

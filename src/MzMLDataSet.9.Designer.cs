@@ -12,8 +12,6 @@ namespace PSI_Interface.MSData.mzML_DataSet {
         ///</summary>
         public partial class componentListRow : global::System.Data.DataRow {
             
-            private componentListDataTable tablecomponentList;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int componentList_Id {
                 get {
@@ -901,6 +899,831 @@ namespace PSI_Interface.MSData.mzML_DataSet {
                 }
                 else {
                     return ((userParamRow[])(base.GetChildRows(this.Table.ChildRelations["run_userParam"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public spectrumListRow[] GetspectrumListRows() {
+                if ((this.Table.ChildRelations["run_spectrumList"] == null)) {
+                    return new spectrumListRow[0];
+                }
+                else {
+                    return ((spectrumListRow[])(this.GetChildRows(this.Table.ChildRelations["run_spectrumList"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public chromatogramListRow[] GetchromatogramListRows() {
+                if ((this.Table.ChildRelations["run_chromatogramList"] == null)) {
+                    return new chromatogramListRow[0];
+                }
+                else {
+                    return ((chromatogramListRow[])(this.GetChildRows(this.Table.ChildRelations["run_chromatogramList"])));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class spectrumListRow : global::System.Data.DataRow {
+            
+            private spectrumListDataTable tablespectrumList;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal spectrumListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablespectrumList = ((spectrumListDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ulong count {
+                get {
+                    return ((ulong)(this[this.tablespectrumList.countColumn]));
+                }
+                set {
+                    this[this.tablespectrumList.countColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string defaultDataProcessingRef {
+                get {
+                    return ((string)(this[this.tablespectrumList.defaultDataProcessingRefColumn]));
+                }
+                set {
+                    this[this.tablespectrumList.defaultDataProcessingRefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int spectrumList_Id {
+                get {
+                    return ((int)(this[this.tablespectrumList.spectrumList_IdColumn]));
+                }
+                set {
+                    this[this.tablespectrumList.spectrumList_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int run_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablespectrumList.run_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'run_Id\' in table \'spectrumList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablespectrumList.run_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public runRow runRow {
+                get {
+                    return ((runRow)(this.GetParentRow(this.Table.ParentRelations["run_spectrumList"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["run_spectrumList"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isrun_IdNull() {
+                return this.IsNull(this.tablespectrumList.run_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setrun_IdNull() {
+                this[this.tablespectrumList.run_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public spectrumRow[] GetspectrumRows() {
+                if ((this.Table.ChildRelations["spectrumList_spectrum"] == null)) {
+                    return new spectrumRow[0];
+                }
+                else {
+                    return ((spectrumRow[])(this.GetChildRows(this.Table.ChildRelations["spectrumList_spectrum"])));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class spectrumRow : global::System.Data.DataRow {
+            
+            private spectrumDataTable tablespectrum;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal spectrumRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablespectrum = ((spectrumDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string id {
+                get {
+                    return ((string)(this[this.tablespectrum.idColumn]));
+                }
+                set {
+                    this[this.tablespectrum.idColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string spotID {
+                get {
+                    try {
+                        return ((string)(this[this.tablespectrum.spotIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'spotID\' in table \'spectrum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablespectrum.spotIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ulong index {
+                get {
+                    return ((ulong)(this[this.tablespectrum.indexColumn]));
+                }
+                set {
+                    this[this.tablespectrum.indexColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int defaultArrayLength {
+                get {
+                    return ((int)(this[this.tablespectrum.defaultArrayLengthColumn]));
+                }
+                set {
+                    this[this.tablespectrum.defaultArrayLengthColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string dataProcessingRef {
+                get {
+                    try {
+                        return ((string)(this[this.tablespectrum.dataProcessingRefColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'dataProcessingRef\' in table \'spectrum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablespectrum.dataProcessingRefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string sourceFileRef {
+                get {
+                    try {
+                        return ((string)(this[this.tablespectrum.sourceFileRefColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sourceFileRef\' in table \'spectrum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablespectrum.sourceFileRefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int spectrum_Id {
+                get {
+                    return ((int)(this[this.tablespectrum.spectrum_IdColumn]));
+                }
+                set {
+                    this[this.tablespectrum.spectrum_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int spectrumList_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablespectrum.spectrumList_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'spectrumList_Id\' in table \'spectrum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablespectrum.spectrumList_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public spectrumListRow spectrumListRow {
+                get {
+                    return ((spectrumListRow)(this.GetParentRow(this.Table.ParentRelations["spectrumList_spectrum"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["spectrumList_spectrum"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsspotIDNull() {
+                return this.IsNull(this.tablespectrum.spotIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetspotIDNull() {
+                this[this.tablespectrum.spotIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdataProcessingRefNull() {
+                return this.IsNull(this.tablespectrum.dataProcessingRefColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdataProcessingRefNull() {
+                this[this.tablespectrum.dataProcessingRefColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssourceFileRefNull() {
+                return this.IsNull(this.tablespectrum.sourceFileRefColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsourceFileRefNull() {
+                this[this.tablespectrum.sourceFileRefColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsspectrumList_IdNull() {
+                return this.IsNull(this.tablespectrum.spectrumList_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetspectrumList_IdNull() {
+                this[this.tablespectrum.spectrumList_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public referenceableParamGroupRefRow[] GetreferenceableParamGroupRefRows() {
+                if ((this.Table.ChildRelations["spectrum_referenceableParamGroupRef"] == null)) {
+                    return new referenceableParamGroupRefRow[0];
+                }
+                else {
+                    return ((referenceableParamGroupRefRow[])(this.GetChildRows(this.Table.ChildRelations["spectrum_referenceableParamGroupRef"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public cvParamRow[] GetcvParamRows() {
+                if ((this.Table.ChildRelations["spectrum_cvParam"] == null)) {
+                    return new cvParamRow[0];
+                }
+                else {
+                    return ((cvParamRow[])(this.GetChildRows(this.Table.ChildRelations["spectrum_cvParam"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public userParamRow[] GetuserParamRows() {
+                if ((this.Table.ChildRelations["spectrum_userParam"] == null)) {
+                    return new userParamRow[0];
+                }
+                else {
+                    return ((userParamRow[])(this.GetChildRows(this.Table.ChildRelations["spectrum_userParam"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public scanListRow[] GetscanListRows() {
+                if ((this.Table.ChildRelations["spectrum_scanList"] == null)) {
+                    return new scanListRow[0];
+                }
+                else {
+                    return ((scanListRow[])(this.GetChildRows(this.Table.ChildRelations["spectrum_scanList"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public precursorListRow[] GetprecursorListRows() {
+                if ((this.Table.ChildRelations["spectrum_precursorList"] == null)) {
+                    return new precursorListRow[0];
+                }
+                else {
+                    return ((precursorListRow[])(this.GetChildRows(this.Table.ChildRelations["spectrum_precursorList"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public productListRow[] GetproductListRows() {
+                if ((this.Table.ChildRelations["spectrum_productList"] == null)) {
+                    return new productListRow[0];
+                }
+                else {
+                    return ((productListRow[])(this.GetChildRows(this.Table.ChildRelations["spectrum_productList"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public binaryDataArrayListRow[] GetbinaryDataArrayListRows() {
+                if ((this.Table.ChildRelations["spectrum_binaryDataArrayList"] == null)) {
+                    return new binaryDataArrayListRow[0];
+                }
+                else {
+                    return ((binaryDataArrayListRow[])(this.GetChildRows(this.Table.ChildRelations["spectrum_binaryDataArrayList"])));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class scanListRow : global::System.Data.DataRow {
+            
+            private scanListDataTable tablescanList;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal scanListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablescanList = ((scanListDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ulong count {
+                get {
+                    return ((ulong)(this[this.tablescanList.countColumn]));
+                }
+                set {
+                    this[this.tablescanList.countColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int scanList_Id {
+                get {
+                    return ((int)(this[this.tablescanList.scanList_IdColumn]));
+                }
+                set {
+                    this[this.tablescanList.scanList_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int spectrum_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablescanList.spectrum_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'spectrum_Id\' in table \'scanList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablescanList.spectrum_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public spectrumRow spectrumRow {
+                get {
+                    return ((spectrumRow)(this.GetParentRow(this.Table.ParentRelations["spectrum_scanList"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["spectrum_scanList"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isspectrum_IdNull() {
+                return this.IsNull(this.tablescanList.spectrum_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setspectrum_IdNull() {
+                this[this.tablescanList.spectrum_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public referenceableParamGroupRefRow[] GetreferenceableParamGroupRefRows() {
+                if ((this.Table.ChildRelations["scanList_referenceableParamGroupRef"] == null)) {
+                    return new referenceableParamGroupRefRow[0];
+                }
+                else {
+                    return ((referenceableParamGroupRefRow[])(this.GetChildRows(this.Table.ChildRelations["scanList_referenceableParamGroupRef"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public cvParamRow[] GetcvParamRows() {
+                if ((this.Table.ChildRelations["scanList_cvParam"] == null)) {
+                    return new cvParamRow[0];
+                }
+                else {
+                    return ((cvParamRow[])(this.GetChildRows(this.Table.ChildRelations["scanList_cvParam"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public userParamRow[] GetuserParamRows() {
+                if ((this.Table.ChildRelations["scanList_userParam"] == null)) {
+                    return new userParamRow[0];
+                }
+                else {
+                    return ((userParamRow[])(this.GetChildRows(this.Table.ChildRelations["scanList_userParam"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public scanRow[] GetscanRows() {
+                if ((this.Table.ChildRelations["scanList_scan"] == null)) {
+                    return new scanRow[0];
+                }
+                else {
+                    return ((scanRow[])(this.GetChildRows(this.Table.ChildRelations["scanList_scan"])));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class scanRow : global::System.Data.DataRow {
+            
+            private scanDataTable tablescan;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal scanRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablescan = ((scanDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string spectrumRef {
+                get {
+                    try {
+                        return ((string)(this[this.tablescan.spectrumRefColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'spectrumRef\' in table \'scan\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablescan.spectrumRefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string sourceFileRef {
+                get {
+                    try {
+                        return ((string)(this[this.tablescan.sourceFileRefColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sourceFileRef\' in table \'scan\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablescan.sourceFileRefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string externalSpectrumID {
+                get {
+                    try {
+                        return ((string)(this[this.tablescan.externalSpectrumIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'externalSpectrumID\' in table \'scan\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablescan.externalSpectrumIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string instrumentConfigurationRef {
+                get {
+                    try {
+                        return ((string)(this[this.tablescan.instrumentConfigurationRefColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'instrumentConfigurationRef\' in table \'scan\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablescan.instrumentConfigurationRefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int scan_Id {
+                get {
+                    return ((int)(this[this.tablescan.scan_IdColumn]));
+                }
+                set {
+                    this[this.tablescan.scan_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int scanList_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablescan.scanList_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'scanList_Id\' in table \'scan\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablescan.scanList_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public scanListRow scanListRow {
+                get {
+                    return ((scanListRow)(this.GetParentRow(this.Table.ParentRelations["scanList_scan"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["scanList_scan"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsspectrumRefNull() {
+                return this.IsNull(this.tablescan.spectrumRefColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetspectrumRefNull() {
+                this[this.tablescan.spectrumRefColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssourceFileRefNull() {
+                return this.IsNull(this.tablescan.sourceFileRefColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsourceFileRefNull() {
+                this[this.tablescan.sourceFileRefColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsexternalSpectrumIDNull() {
+                return this.IsNull(this.tablescan.externalSpectrumIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetexternalSpectrumIDNull() {
+                this[this.tablescan.externalSpectrumIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsinstrumentConfigurationRefNull() {
+                return this.IsNull(this.tablescan.instrumentConfigurationRefColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetinstrumentConfigurationRefNull() {
+                this[this.tablescan.instrumentConfigurationRefColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsscanList_IdNull() {
+                return this.IsNull(this.tablescan.scanList_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetscanList_IdNull() {
+                this[this.tablescan.scanList_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public referenceableParamGroupRefRow[] GetreferenceableParamGroupRefRows() {
+                if ((this.Table.ChildRelations["scan_referenceableParamGroupRef"] == null)) {
+                    return new referenceableParamGroupRefRow[0];
+                }
+                else {
+                    return ((referenceableParamGroupRefRow[])(this.GetChildRows(this.Table.ChildRelations["scan_referenceableParamGroupRef"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public cvParamRow[] GetcvParamRows() {
+                if ((this.Table.ChildRelations["scan_cvParam"] == null)) {
+                    return new cvParamRow[0];
+                }
+                else {
+                    return ((cvParamRow[])(this.GetChildRows(this.Table.ChildRelations["scan_cvParam"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public userParamRow[] GetuserParamRows() {
+                if ((this.Table.ChildRelations["scan_userParam"] == null)) {
+                    return new userParamRow[0];
+                }
+                else {
+                    return ((userParamRow[])(this.GetChildRows(this.Table.ChildRelations["scan_userParam"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public scanWindowListRow[] GetscanWindowListRows() {
+                if ((this.Table.ChildRelations["scan_scanWindowList"] == null)) {
+                    return new scanWindowListRow[0];
+                }
+                else {
+                    return ((scanWindowListRow[])(this.GetChildRows(this.Table.ChildRelations["scan_scanWindowList"])));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class scanWindowListRow : global::System.Data.DataRow {
+            
+            private scanWindowListDataTable tablescanWindowList;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal scanWindowListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablescanWindowList = ((scanWindowListDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int count {
+                get {
+                    return ((int)(this[this.tablescanWindowList.countColumn]));
+                }
+                set {
+                    this[this.tablescanWindowList.countColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int scanWindowList_Id {
+                get {
+                    return ((int)(this[this.tablescanWindowList.scanWindowList_IdColumn]));
+                }
+                set {
+                    this[this.tablescanWindowList.scanWindowList_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int scan_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablescanWindowList.scan_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'scan_Id\' in table \'scanWindowList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablescanWindowList.scan_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public scanRow scanRow {
+                get {
+                    return ((scanRow)(this.GetParentRow(this.Table.ParentRelations["scan_scanWindowList"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["scan_scanWindowList"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isscan_IdNull() {
+                return this.IsNull(this.tablescanWindowList.scan_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setscan_IdNull() {
+                this[this.tablescanWindowList.scan_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public scanWindowRow[] GetscanWindowRows() {
+                if ((this.Table.ChildRelations["scanWindowList_scanWindow"] == null)) {
+                    return new scanWindowRow[0];
+                }
+                else {
+                    return ((scanWindowRow[])(this.GetChildRows(this.Table.ChildRelations["scanWindowList_scanWindow"])));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class scanWindowRow : global::System.Data.DataRow {
+            
+            private scanWindowDataTable tablescanWindow;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal scanWindowRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablescanWindow = ((scanWindowDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int scanWindow_Id {
+                get {
+                    return ((int)(this[this.tablescanWindow.scanWindow_IdColumn]));
+                }
+                set {
+                    this[this.tablescanWindow.scanWindow_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int scanWindowList_Id {
+                get {
+                    try {
+                        return ((int)(this[this.tablescanWindow.scanWindowList_IdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'scanWindowList_Id\' in table \'scanWindow\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablescanWindow.scanWindowList_IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public scanWindowListRow scanWindowListRow {
+                get {
+                    return ((scanWindowListRow)(this.GetParentRow(this.Table.ParentRelations["scanWindowList_scanWindow"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["scanWindowList_scanWindow"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsscanWindowList_IdNull() {
+                return this.IsNull(this.tablescanWindow.scanWindowList_IdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetscanWindowList_IdNull() {
+                this[this.tablescanWindow.scanWindowList_IdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public referenceableParamGroupRefRow[] GetreferenceableParamGroupRefRows() {
+                if ((this.Table.ChildRelations["scanWindow_referenceableParamGroupRef"] == null)) {
+                    return new referenceableParamGroupRefRow[0];
+                }
+                else {
+                    return ((referenceableParamGroupRefRow[])(this.GetChildRows(this.Table.ChildRelations["scanWindow_referenceableParamGroupRef"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public cvParamRow[] GetcvParamRows() {
+                if ((this.Table.ChildRelations["scanWindow_cvParam"] == null)) {
+                    return new cvParamRow[0];
+                }
+                else {
+                    return ((cvParamRow[])(this.GetChildRows(this.Table.ChildRelations["scanWindow_cvParam"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public userParamRow[] GetuserParamRows() {
+                if ((this.Table.ChildRelations["scanWindow_userParam"] == null)) {
+                    return new userParamRow[0];
+                }
+                else {
+                    return ((userParamRow[])(this.GetChildRows(this.Table.ChildRelations["scanWindow_userParam"])));
                 }
             }
         }

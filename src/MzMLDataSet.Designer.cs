@@ -7,6 +7,1284 @@ namespace PSI_Interface.MSData.mzML_DataSet {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class MzMLDataSet : global::System.Data.DataSet {
+        
+        protected mzMLDataTable tablemzML;
+        
+        protected cvListDataTable tablecvList;
+        
+        protected cvDataTable tablecv;
+        
+        protected fileDescriptionDataTable tablefileDescription;
+        
+        protected fileContentDataTable tablefileContent;
+        
+        protected referenceableParamGroupRefDataTable tablereferenceableParamGroupRef;
+        
+        protected cvParamDataTable tablecvParam;
+        
+        protected userParamDataTable tableuserParam;
+        
+        protected sourceFileListDataTable tablesourceFileList;
+        
+        protected sourceFileDataTable tablesourceFile;
+        
+        protected contactDataTable tablecontact;
+        
+        protected referenceableParamGroupListDataTable tablereferenceableParamGroupList;
+        
+        protected referenceableParamGroupDataTable tablereferenceableParamGroup;
+        
+        protected sampleListDataTable tablesampleList;
+        
+        protected sampleDataTable tablesample;
+        
+        protected softwareListDataTable tablesoftwareList;
+        
+        protected softwareDataTable tablesoftware;
+        
+        protected scanSettingsListDataTable tablescanSettingsList;
+        
+        protected scanSettingsDataTable tablescanSettings;
+        
+        protected sourceFileRefListDataTable tablesourceFileRefList;
+        
+        protected sourceFileRefDataTable tablesourceFileRef;
+        
+        protected targetListDataTable tabletargetList;
+        
+        protected targetDataTable tabletarget;
+        
+        protected instrumentConfigurationListDataTable tableinstrumentConfigurationList;
+        
+        protected instrumentConfigurationDataTable tableinstrumentConfiguration;
+        
+        protected componentListDataTable tablecomponentList;
+        
+        protected sourceDataTable tablesource;
+        
+        protected analyzerDataTable tableanalyzer;
+        
+        protected detectorDataTable tabledetector;
+        
+        protected softwareRefDataTable tablesoftwareRef;
+        
+        protected dataProcessingListDataTable tabledataProcessingList;
+        
+        protected dataProcessingDataTable tabledataProcessing;
+        
+        protected processingMethodDataTable tableprocessingMethod;
+        
+        protected runDataTable tablerun;
+        
+        protected spectrumListDataTable tablespectrumList;
+        
+        protected spectrumDataTable tablespectrum;
+        
+        protected scanListDataTable tablescanList;
+        
+        protected scanDataTable tablescan;
+        
+        protected scanWindowListDataTable tablescanWindowList;
+        
+        protected scanWindowDataTable tablescanWindow;
+        
+        protected precursorListDataTable tableprecursorList;
+        
+        protected precursorDataTable tableprecursor;
+        
+        protected isolationWindowDataTable tableisolationWindow;
+        
+        protected selectedIonListDataTable tableselectedIonList;
+        
+        protected selectedIonDataTable tableselectedIon;
+        
+        protected activationDataTable tableactivation;
+        
+        protected productListDataTable tableproductList;
+        
+        protected productDataTable tableproduct;
+        
+        protected binaryDataArrayListDataTable tablebinaryDataArrayList;
+        
+        protected binaryDataArrayDataTable tablebinaryDataArray;
+        
+        protected chromatogramListDataTable tablechromatogramList;
+        
+        protected chromatogramDataTable tablechromatogram;
+        
+        protected global::System.Data.DataRelation relationmzML_cvList;
+        
+        protected global::System.Data.DataRelation relationcvList_cv;
+        
+        protected global::System.Data.DataRelation relationmzML_fileDescription;
+        
+        protected global::System.Data.DataRelation relationfileDescription_fileContent;
+        
+        protected global::System.Data.DataRelation relationfileContent_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationsourceFile_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationcontact_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationsample_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationsoftware_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationtarget_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationscanSettings_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationsource_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationanalyzer_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationdetector_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationinstrumentConfiguration_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationprocessingMethod_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationscanWindow_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationscan_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationscanList_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationisolationWindow_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationselectedIon_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationactivation_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationbinaryDataArray_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationspectrum_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationchromatogram_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationrun_referenceableParamGroupRef;
+        
+        protected global::System.Data.DataRelation relationfileContent_cvParam;
+        
+        protected global::System.Data.DataRelation relationsourceFile_cvParam;
+        
+        protected global::System.Data.DataRelation relationcontact_cvParam;
+        
+        protected global::System.Data.DataRelation relationreferenceableParamGroup_cvParam;
+        
+        protected global::System.Data.DataRelation relationsample_cvParam;
+        
+        protected global::System.Data.DataRelation relationsoftware_cvParam;
+        
+        protected global::System.Data.DataRelation relationtarget_cvParam;
+        
+        protected global::System.Data.DataRelation relationscanSettings_cvParam;
+        
+        protected global::System.Data.DataRelation relationsource_cvParam;
+        
+        protected global::System.Data.DataRelation relationanalyzer_cvParam;
+        
+        protected global::System.Data.DataRelation relationdetector_cvParam;
+        
+        protected global::System.Data.DataRelation relationinstrumentConfiguration_cvParam;
+        
+        protected global::System.Data.DataRelation relationprocessingMethod_cvParam;
+        
+        protected global::System.Data.DataRelation relationscanWindow_cvParam;
+        
+        protected global::System.Data.DataRelation relationscan_cvParam;
+        
+        protected global::System.Data.DataRelation relationscanList_cvParam;
+        
+        protected global::System.Data.DataRelation relationisolationWindow_cvParam;
+        
+        protected global::System.Data.DataRelation relationselectedIon_cvParam;
+        
+        protected global::System.Data.DataRelation relationactivation_cvParam;
+        
+        protected global::System.Data.DataRelation relationbinaryDataArray_cvParam;
+        
+        protected global::System.Data.DataRelation relationspectrum_cvParam;
+        
+        protected global::System.Data.DataRelation relationchromatogram_cvParam;
+        
+        protected global::System.Data.DataRelation relationrun_cvParam;
+        
+        protected global::System.Data.DataRelation relationfileContent_userParam;
+        
+        protected global::System.Data.DataRelation relationsourceFile_userParam;
+        
+        protected global::System.Data.DataRelation relationcontact_userParam;
+        
+        protected global::System.Data.DataRelation relationreferenceableParamGroup_userParam;
+        
+        protected global::System.Data.DataRelation relationsample_userParam;
+        
+        protected global::System.Data.DataRelation relationsoftware_userParam;
+        
+        protected global::System.Data.DataRelation relationtarget_userParam;
+        
+        protected global::System.Data.DataRelation relationscanSettings_userParam;
+        
+        protected global::System.Data.DataRelation relationsource_userParam;
+        
+        protected global::System.Data.DataRelation relationanalyzer_userParam;
+        
+        protected global::System.Data.DataRelation relationdetector_userParam;
+        
+        protected global::System.Data.DataRelation relationinstrumentConfiguration_userParam;
+        
+        protected global::System.Data.DataRelation relationprocessingMethod_userParam;
+        
+        protected global::System.Data.DataRelation relationscanWindow_userParam;
+        
+        protected global::System.Data.DataRelation relationscan_userParam;
+        
+        protected global::System.Data.DataRelation relationscanList_userParam;
+        
+        protected global::System.Data.DataRelation relationisolationWindow_userParam;
+        
+        protected global::System.Data.DataRelation relationselectedIon_userParam;
+        
+        protected global::System.Data.DataRelation relationactivation_userParam;
+        
+        protected global::System.Data.DataRelation relationbinaryDataArray_userParam;
+        
+        protected global::System.Data.DataRelation relationspectrum_userParam;
+        
+        protected global::System.Data.DataRelation relationchromatogram_userParam;
+        
+        protected global::System.Data.DataRelation relationrun_userParam;
+        
+        protected global::System.Data.DataRelation relationfileDescription_sourceFileList;
+        
+        protected global::System.Data.DataRelation relationsourceFileList_sourceFile;
+        
+        protected global::System.Data.DataRelation relationfileDescription_contact;
+        
+        protected global::System.Data.DataRelation relationmzML_referenceableParamGroupList;
+        
+        protected global::System.Data.DataRelation relationreferenceableParamGroupList_referenceableParamGroup;
+        
+        protected global::System.Data.DataRelation relationmzML_sampleList;
+        
+        protected global::System.Data.DataRelation relationsampleList_sample;
+        
+        protected global::System.Data.DataRelation relationmzML_softwareList;
+        
+        protected global::System.Data.DataRelation relationsoftwareList_software;
+        
+        protected global::System.Data.DataRelation relationmzML_scanSettingsList;
+        
+        protected global::System.Data.DataRelation relationscanSettingsList_scanSettings;
+        
+        protected global::System.Data.DataRelation relationscanSettings_sourceFileRefList;
+        
+        protected global::System.Data.DataRelation relationsourceFileRefList_sourceFileRef;
+        
+        protected global::System.Data.DataRelation relationscanSettings_targetList;
+        
+        protected global::System.Data.DataRelation relationtargetList_target;
+        
+        protected global::System.Data.DataRelation relationmzML_instrumentConfigurationList;
+        
+        protected global::System.Data.DataRelation relationinstrumentConfigurationList_instrumentConfiguration;
+        
+        protected global::System.Data.DataRelation relationinstrumentConfiguration_componentList;
+        
+        protected global::System.Data.DataRelation relationcomponentList_source;
+        
+        protected global::System.Data.DataRelation relationcomponentList_analyzer;
+        
+        protected global::System.Data.DataRelation relationcomponentList_detector;
+        
+        protected global::System.Data.DataRelation relationinstrumentConfiguration_softwareRef;
+        
+        protected global::System.Data.DataRelation relationmzML_dataProcessingList;
+        
+        protected global::System.Data.DataRelation relationdataProcessingList_dataProcessing;
+        
+        protected global::System.Data.DataRelation relationdataProcessing_processingMethod;
+        
+        protected global::System.Data.DataRelation relationmzML_run;
+        
+        protected global::System.Data.DataRelation relationrun_spectrumList;
+        
+        protected global::System.Data.DataRelation relationspectrumList_spectrum;
+        
+        protected global::System.Data.DataRelation relationspectrum_scanList;
+        
+        protected global::System.Data.DataRelation relationscanList_scan;
+        
+        protected global::System.Data.DataRelation relationscan_scanWindowList;
+        
+        protected global::System.Data.DataRelation relationscanWindowList_scanWindow;
+        
+        protected global::System.Data.DataRelation relationspectrum_precursorList;
+        
+        protected global::System.Data.DataRelation relationprecursorList_precursor;
+        
+        protected global::System.Data.DataRelation relationchromatogram_precursor;
+        
+        protected global::System.Data.DataRelation relationprecursor_isolationWindow;
+        
+        protected global::System.Data.DataRelation relationproduct_isolationWindow;
+        
+        protected global::System.Data.DataRelation relationprecursor_selectedIonList;
+        
+        protected global::System.Data.DataRelation relationselectedIonList_selectedIon;
+        
+        protected global::System.Data.DataRelation relationprecursor_activation;
+        
+        protected global::System.Data.DataRelation relationspectrum_productList;
+        
+        protected global::System.Data.DataRelation relationproductList_product;
+        
+        protected global::System.Data.DataRelation relationchromatogram_product;
+        
+        protected global::System.Data.DataRelation relationspectrum_binaryDataArrayList;
+        
+        protected global::System.Data.DataRelation relationchromatogram_binaryDataArrayList;
+        
+        protected global::System.Data.DataRelation relationbinaryDataArrayList_binaryDataArray;
+        
+        protected global::System.Data.DataRelation relationrun_chromatogramList;
+        
+        protected global::System.Data.DataRelation relationchromatogramList_chromatogram;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MzMLDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected MzMLDataSet(string dataSetName) : 
+                base(dataSetName) {
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected MzMLDataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context, bool ConstructSchema) : 
+                base(info, context, ConstructSchema) {
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected MzMLDataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["mzML"] != null)) {
+                    base.Tables.Add(new mzMLDataTable(ds.Tables["mzML"]));
+                }
+                if ((ds.Tables["cvList"] != null)) {
+                    base.Tables.Add(new cvListDataTable(ds.Tables["cvList"]));
+                }
+                if ((ds.Tables["cv"] != null)) {
+                    base.Tables.Add(new cvDataTable(ds.Tables["cv"]));
+                }
+                if ((ds.Tables["fileDescription"] != null)) {
+                    base.Tables.Add(new fileDescriptionDataTable(ds.Tables["fileDescription"]));
+                }
+                if ((ds.Tables["fileContent"] != null)) {
+                    base.Tables.Add(new fileContentDataTable(ds.Tables["fileContent"]));
+                }
+                if ((ds.Tables["referenceableParamGroupRef"] != null)) {
+                    base.Tables.Add(new referenceableParamGroupRefDataTable(ds.Tables["referenceableParamGroupRef"]));
+                }
+                if ((ds.Tables["cvParam"] != null)) {
+                    base.Tables.Add(new cvParamDataTable(ds.Tables["cvParam"]));
+                }
+                if ((ds.Tables["userParam"] != null)) {
+                    base.Tables.Add(new userParamDataTable(ds.Tables["userParam"]));
+                }
+                if ((ds.Tables["sourceFileList"] != null)) {
+                    base.Tables.Add(new sourceFileListDataTable(ds.Tables["sourceFileList"]));
+                }
+                if ((ds.Tables["sourceFile"] != null)) {
+                    base.Tables.Add(new sourceFileDataTable(ds.Tables["sourceFile"]));
+                }
+                if ((ds.Tables["contact"] != null)) {
+                    base.Tables.Add(new contactDataTable(ds.Tables["contact"]));
+                }
+                if ((ds.Tables["referenceableParamGroupList"] != null)) {
+                    base.Tables.Add(new referenceableParamGroupListDataTable(ds.Tables["referenceableParamGroupList"]));
+                }
+                if ((ds.Tables["referenceableParamGroup"] != null)) {
+                    base.Tables.Add(new referenceableParamGroupDataTable(ds.Tables["referenceableParamGroup"]));
+                }
+                if ((ds.Tables["sampleList"] != null)) {
+                    base.Tables.Add(new sampleListDataTable(ds.Tables["sampleList"]));
+                }
+                if ((ds.Tables["sample"] != null)) {
+                    base.Tables.Add(new sampleDataTable(ds.Tables["sample"]));
+                }
+                if ((ds.Tables["softwareList"] != null)) {
+                    base.Tables.Add(new softwareListDataTable(ds.Tables["softwareList"]));
+                }
+                if ((ds.Tables["software"] != null)) {
+                    base.Tables.Add(new softwareDataTable(ds.Tables["software"]));
+                }
+                if ((ds.Tables["scanSettingsList"] != null)) {
+                    base.Tables.Add(new scanSettingsListDataTable(ds.Tables["scanSettingsList"]));
+                }
+                if ((ds.Tables["scanSettings"] != null)) {
+                    base.Tables.Add(new scanSettingsDataTable(ds.Tables["scanSettings"]));
+                }
+                if ((ds.Tables["sourceFileRefList"] != null)) {
+                    base.Tables.Add(new sourceFileRefListDataTable(ds.Tables["sourceFileRefList"]));
+                }
+                if ((ds.Tables["sourceFileRef"] != null)) {
+                    base.Tables.Add(new sourceFileRefDataTable(ds.Tables["sourceFileRef"]));
+                }
+                if ((ds.Tables["targetList"] != null)) {
+                    base.Tables.Add(new targetListDataTable(ds.Tables["targetList"]));
+                }
+                if ((ds.Tables["target"] != null)) {
+                    base.Tables.Add(new targetDataTable(ds.Tables["target"]));
+                }
+                if ((ds.Tables["instrumentConfigurationList"] != null)) {
+                    base.Tables.Add(new instrumentConfigurationListDataTable(ds.Tables["instrumentConfigurationList"]));
+                }
+                if ((ds.Tables["instrumentConfiguration"] != null)) {
+                    base.Tables.Add(new instrumentConfigurationDataTable(ds.Tables["instrumentConfiguration"]));
+                }
+                if ((ds.Tables["componentList"] != null)) {
+                    base.Tables.Add(new componentListDataTable(ds.Tables["componentList"]));
+                }
+                if ((ds.Tables["source"] != null)) {
+                    base.Tables.Add(new sourceDataTable(ds.Tables["source"]));
+                }
+                if ((ds.Tables["analyzer"] != null)) {
+                    base.Tables.Add(new analyzerDataTable(ds.Tables["analyzer"]));
+                }
+                if ((ds.Tables["detector"] != null)) {
+                    base.Tables.Add(new detectorDataTable(ds.Tables["detector"]));
+                }
+                if ((ds.Tables["softwareRef"] != null)) {
+                    base.Tables.Add(new softwareRefDataTable(ds.Tables["softwareRef"]));
+                }
+                if ((ds.Tables["dataProcessingList"] != null)) {
+                    base.Tables.Add(new dataProcessingListDataTable(ds.Tables["dataProcessingList"]));
+                }
+                if ((ds.Tables["dataProcessing"] != null)) {
+                    base.Tables.Add(new dataProcessingDataTable(ds.Tables["dataProcessing"]));
+                }
+                if ((ds.Tables["processingMethod"] != null)) {
+                    base.Tables.Add(new processingMethodDataTable(ds.Tables["processingMethod"]));
+                }
+                if ((ds.Tables["run"] != null)) {
+                    base.Tables.Add(new runDataTable(ds.Tables["run"]));
+                }
+                if ((ds.Tables["spectrumList"] != null)) {
+                    base.Tables.Add(new spectrumListDataTable(ds.Tables["spectrumList"]));
+                }
+                if ((ds.Tables["spectrum"] != null)) {
+                    base.Tables.Add(new spectrumDataTable(ds.Tables["spectrum"]));
+                }
+                if ((ds.Tables["scanList"] != null)) {
+                    base.Tables.Add(new scanListDataTable(ds.Tables["scanList"]));
+                }
+                if ((ds.Tables["scan"] != null)) {
+                    base.Tables.Add(new scanDataTable(ds.Tables["scan"]));
+                }
+                if ((ds.Tables["scanWindowList"] != null)) {
+                    base.Tables.Add(new scanWindowListDataTable(ds.Tables["scanWindowList"]));
+                }
+                if ((ds.Tables["scanWindow"] != null)) {
+                    base.Tables.Add(new scanWindowDataTable(ds.Tables["scanWindow"]));
+                }
+                if ((ds.Tables["precursorList"] != null)) {
+                    base.Tables.Add(new precursorListDataTable(ds.Tables["precursorList"]));
+                }
+                if ((ds.Tables["precursor"] != null)) {
+                    base.Tables.Add(new precursorDataTable(ds.Tables["precursor"]));
+                }
+                if ((ds.Tables["isolationWindow"] != null)) {
+                    base.Tables.Add(new isolationWindowDataTable(ds.Tables["isolationWindow"]));
+                }
+                if ((ds.Tables["selectedIonList"] != null)) {
+                    base.Tables.Add(new selectedIonListDataTable(ds.Tables["selectedIonList"]));
+                }
+                if ((ds.Tables["selectedIon"] != null)) {
+                    base.Tables.Add(new selectedIonDataTable(ds.Tables["selectedIon"]));
+                }
+                if ((ds.Tables["activation"] != null)) {
+                    base.Tables.Add(new activationDataTable(ds.Tables["activation"]));
+                }
+                if ((ds.Tables["productList"] != null)) {
+                    base.Tables.Add(new productListDataTable(ds.Tables["productList"]));
+                }
+                if ((ds.Tables["product"] != null)) {
+                    base.Tables.Add(new productDataTable(ds.Tables["product"]));
+                }
+                if ((ds.Tables["binaryDataArrayList"] != null)) {
+                    base.Tables.Add(new binaryDataArrayListDataTable(ds.Tables["binaryDataArrayList"]));
+                }
+                if ((ds.Tables["binaryDataArray"] != null)) {
+                    base.Tables.Add(new binaryDataArrayDataTable(ds.Tables["binaryDataArray"]));
+                }
+                if ((ds.Tables["chromatogramList"] != null)) {
+                    base.Tables.Add(new chromatogramListDataTable(ds.Tables["chromatogramList"]));
+                }
+                if ((ds.Tables["chromatogram"] != null)) {
+                    base.Tables.Add(new chromatogramDataTable(ds.Tables["chromatogram"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public mzMLDataTable mzML {
+            get {
+                return this.tablemzML;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public cvListDataTable cvList {
+            get {
+                return this.tablecvList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public cvDataTable cv {
+            get {
+                return this.tablecv;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public fileDescriptionDataTable fileDescription {
+            get {
+                return this.tablefileDescription;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public fileContentDataTable fileContent {
+            get {
+                return this.tablefileContent;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public referenceableParamGroupRefDataTable referenceableParamGroupRef {
+            get {
+                return this.tablereferenceableParamGroupRef;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public cvParamDataTable cvParam {
+            get {
+                return this.tablecvParam;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public userParamDataTable userParam {
+            get {
+                return this.tableuserParam;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public sourceFileListDataTable sourceFileList {
+            get {
+                return this.tablesourceFileList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public sourceFileDataTable sourceFile {
+            get {
+                return this.tablesourceFile;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public contactDataTable contact {
+            get {
+                return this.tablecontact;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public referenceableParamGroupListDataTable referenceableParamGroupList {
+            get {
+                return this.tablereferenceableParamGroupList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public referenceableParamGroupDataTable referenceableParamGroup {
+            get {
+                return this.tablereferenceableParamGroup;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public sampleListDataTable sampleList {
+            get {
+                return this.tablesampleList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public sampleDataTable sample {
+            get {
+                return this.tablesample;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public softwareListDataTable softwareList {
+            get {
+                return this.tablesoftwareList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public softwareDataTable software {
+            get {
+                return this.tablesoftware;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public scanSettingsListDataTable scanSettingsList {
+            get {
+                return this.tablescanSettingsList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public scanSettingsDataTable scanSettings {
+            get {
+                return this.tablescanSettings;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public sourceFileRefListDataTable sourceFileRefList {
+            get {
+                return this.tablesourceFileRefList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public sourceFileRefDataTable sourceFileRef {
+            get {
+                return this.tablesourceFileRef;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public targetListDataTable targetList {
+            get {
+                return this.tabletargetList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public targetDataTable target {
+            get {
+                return this.tabletarget;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public instrumentConfigurationListDataTable instrumentConfigurationList {
+            get {
+                return this.tableinstrumentConfigurationList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public instrumentConfigurationDataTable instrumentConfiguration {
+            get {
+                return this.tableinstrumentConfiguration;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public componentListDataTable componentList {
+            get {
+                return this.tablecomponentList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public sourceDataTable source {
+            get {
+                return this.tablesource;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public analyzerDataTable analyzer {
+            get {
+                return this.tableanalyzer;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public detectorDataTable detector {
+            get {
+                return this.tabledetector;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public softwareRefDataTable softwareRef {
+            get {
+                return this.tablesoftwareRef;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public dataProcessingListDataTable dataProcessingList {
+            get {
+                return this.tabledataProcessingList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public dataProcessingDataTable dataProcessing {
+            get {
+                return this.tabledataProcessing;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public processingMethodDataTable processingMethod {
+            get {
+                return this.tableprocessingMethod;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public runDataTable run {
+            get {
+                return this.tablerun;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public spectrumListDataTable spectrumList {
+            get {
+                return this.tablespectrumList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public spectrumDataTable spectrum {
+            get {
+                return this.tablespectrum;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public scanListDataTable scanList {
+            get {
+                return this.tablescanList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public scanDataTable scan {
+            get {
+                return this.tablescan;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public scanWindowListDataTable scanWindowList {
+            get {
+                return this.tablescanWindowList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public scanWindowDataTable scanWindow {
+            get {
+                return this.tablescanWindow;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public precursorListDataTable precursorList {
+            get {
+                return this.tableprecursorList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public precursorDataTable precursor {
+            get {
+                return this.tableprecursor;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public isolationWindowDataTable isolationWindow {
+            get {
+                return this.tableisolationWindow;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public selectedIonListDataTable selectedIonList {
+            get {
+                return this.tableselectedIonList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public selectedIonDataTable selectedIon {
+            get {
+                return this.tableselectedIon;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public activationDataTable activation {
+            get {
+                return this.tableactivation;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public productListDataTable productList {
+            get {
+                return this.tableproductList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public productDataTable product {
+            get {
+                return this.tableproduct;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public binaryDataArrayListDataTable binaryDataArrayList {
+            get {
+                return this.tablebinaryDataArrayList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public binaryDataArrayDataTable binaryDataArray {
+            get {
+                return this.tablebinaryDataArray;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public chromatogramListDataTable chromatogramList {
+            get {
+                return this.tablechromatogramList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public chromatogramDataTable chromatogram {
+            get {
+                return this.tablechromatogram;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            MzMLDataSet cln = ((MzMLDataSet)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["mzML"] != null)) {
+                    base.Tables.Add(new mzMLDataTable(ds.Tables["mzML"]));
+                }
+                if ((ds.Tables["cvList"] != null)) {
+                    base.Tables.Add(new cvListDataTable(ds.Tables["cvList"]));
+                }
+                if ((ds.Tables["cv"] != null)) {
+                    base.Tables.Add(new cvDataTable(ds.Tables["cv"]));
+                }
+                if ((ds.Tables["fileDescription"] != null)) {
+                    base.Tables.Add(new fileDescriptionDataTable(ds.Tables["fileDescription"]));
+                }
+                if ((ds.Tables["fileContent"] != null)) {
+                    base.Tables.Add(new fileContentDataTable(ds.Tables["fileContent"]));
+                }
+                if ((ds.Tables["referenceableParamGroupRef"] != null)) {
+                    base.Tables.Add(new referenceableParamGroupRefDataTable(ds.Tables["referenceableParamGroupRef"]));
+                }
+                if ((ds.Tables["cvParam"] != null)) {
+                    base.Tables.Add(new cvParamDataTable(ds.Tables["cvParam"]));
+                }
+                if ((ds.Tables["userParam"] != null)) {
+                    base.Tables.Add(new userParamDataTable(ds.Tables["userParam"]));
+                }
+                if ((ds.Tables["sourceFileList"] != null)) {
+                    base.Tables.Add(new sourceFileListDataTable(ds.Tables["sourceFileList"]));
+                }
+                if ((ds.Tables["sourceFile"] != null)) {
+                    base.Tables.Add(new sourceFileDataTable(ds.Tables["sourceFile"]));
+                }
+                if ((ds.Tables["contact"] != null)) {
+                    base.Tables.Add(new contactDataTable(ds.Tables["contact"]));
+                }
+                if ((ds.Tables["referenceableParamGroupList"] != null)) {
+                    base.Tables.Add(new referenceableParamGroupListDataTable(ds.Tables["referenceableParamGroupList"]));
+                }
+                if ((ds.Tables["referenceableParamGroup"] != null)) {
+                    base.Tables.Add(new referenceableParamGroupDataTable(ds.Tables["referenceableParamGroup"]));
+                }
+                if ((ds.Tables["sampleList"] != null)) {
+                    base.Tables.Add(new sampleListDataTable(ds.Tables["sampleList"]));
+                }
+                if ((ds.Tables["sample"] != null)) {
+                    base.Tables.Add(new sampleDataTable(ds.Tables["sample"]));
+                }
+                if ((ds.Tables["softwareList"] != null)) {
+                    base.Tables.Add(new softwareListDataTable(ds.Tables["softwareList"]));
+                }
+                if ((ds.Tables["software"] != null)) {
+                    base.Tables.Add(new softwareDataTable(ds.Tables["software"]));
+                }
+                if ((ds.Tables["scanSettingsList"] != null)) {
+                    base.Tables.Add(new scanSettingsListDataTable(ds.Tables["scanSettingsList"]));
+                }
+                if ((ds.Tables["scanSettings"] != null)) {
+                    base.Tables.Add(new scanSettingsDataTable(ds.Tables["scanSettings"]));
+                }
+                if ((ds.Tables["sourceFileRefList"] != null)) {
+                    base.Tables.Add(new sourceFileRefListDataTable(ds.Tables["sourceFileRefList"]));
+                }
+                if ((ds.Tables["sourceFileRef"] != null)) {
+                    base.Tables.Add(new sourceFileRefDataTable(ds.Tables["sourceFileRef"]));
+                }
+                if ((ds.Tables["targetList"] != null)) {
+                    base.Tables.Add(new targetListDataTable(ds.Tables["targetList"]));
+                }
+                if ((ds.Tables["target"] != null)) {
+                    base.Tables.Add(new targetDataTable(ds.Tables["target"]));
+                }
+                if ((ds.Tables["instrumentConfigurationList"] != null)) {
+                    base.Tables.Add(new instrumentConfigurationListDataTable(ds.Tables["instrumentConfigurationList"]));
+                }
+                if ((ds.Tables["instrumentConfiguration"] != null)) {
+                    base.Tables.Add(new instrumentConfigurationDataTable(ds.Tables["instrumentConfiguration"]));
+                }
+                if ((ds.Tables["componentList"] != null)) {
+                    base.Tables.Add(new componentListDataTable(ds.Tables["componentList"]));
+                }
+                if ((ds.Tables["source"] != null)) {
+                    base.Tables.Add(new sourceDataTable(ds.Tables["source"]));
+                }
+                if ((ds.Tables["analyzer"] != null)) {
+                    base.Tables.Add(new analyzerDataTable(ds.Tables["analyzer"]));
+                }
+                if ((ds.Tables["detector"] != null)) {
+                    base.Tables.Add(new detectorDataTable(ds.Tables["detector"]));
+                }
+                if ((ds.Tables["softwareRef"] != null)) {
+                    base.Tables.Add(new softwareRefDataTable(ds.Tables["softwareRef"]));
+                }
+                if ((ds.Tables["dataProcessingList"] != null)) {
+                    base.Tables.Add(new dataProcessingListDataTable(ds.Tables["dataProcessingList"]));
+                }
+                if ((ds.Tables["dataProcessing"] != null)) {
+                    base.Tables.Add(new dataProcessingDataTable(ds.Tables["dataProcessing"]));
+                }
+                if ((ds.Tables["processingMethod"] != null)) {
+                    base.Tables.Add(new processingMethodDataTable(ds.Tables["processingMethod"]));
+                }
+                if ((ds.Tables["run"] != null)) {
+                    base.Tables.Add(new runDataTable(ds.Tables["run"]));
+                }
+                if ((ds.Tables["spectrumList"] != null)) {
+                    base.Tables.Add(new spectrumListDataTable(ds.Tables["spectrumList"]));
+                }
+                if ((ds.Tables["spectrum"] != null)) {
+                    base.Tables.Add(new spectrumDataTable(ds.Tables["spectrum"]));
+                }
+                if ((ds.Tables["scanList"] != null)) {
+                    base.Tables.Add(new scanListDataTable(ds.Tables["scanList"]));
+                }
+                if ((ds.Tables["scan"] != null)) {
+                    base.Tables.Add(new scanDataTable(ds.Tables["scan"]));
+                }
+                if ((ds.Tables["scanWindowList"] != null)) {
+                    base.Tables.Add(new scanWindowListDataTable(ds.Tables["scanWindowList"]));
+                }
+                if ((ds.Tables["scanWindow"] != null)) {
+                    base.Tables.Add(new scanWindowDataTable(ds.Tables["scanWindow"]));
+                }
+                if ((ds.Tables["precursorList"] != null)) {
+                    base.Tables.Add(new precursorListDataTable(ds.Tables["precursorList"]));
+                }
+                if ((ds.Tables["precursor"] != null)) {
+                    base.Tables.Add(new precursorDataTable(ds.Tables["precursor"]));
+                }
+                if ((ds.Tables["isolationWindow"] != null)) {
+                    base.Tables.Add(new isolationWindowDataTable(ds.Tables["isolationWindow"]));
+                }
+                if ((ds.Tables["selectedIonList"] != null)) {
+                    base.Tables.Add(new selectedIonListDataTable(ds.Tables["selectedIonList"]));
+                }
+                if ((ds.Tables["selectedIon"] != null)) {
+                    base.Tables.Add(new selectedIonDataTable(ds.Tables["selectedIon"]));
+                }
+                if ((ds.Tables["activation"] != null)) {
+                    base.Tables.Add(new activationDataTable(ds.Tables["activation"]));
+                }
+                if ((ds.Tables["productList"] != null)) {
+                    base.Tables.Add(new productListDataTable(ds.Tables["productList"]));
+                }
+                if ((ds.Tables["product"] != null)) {
+                    base.Tables.Add(new productDataTable(ds.Tables["product"]));
+                }
+                if ((ds.Tables["binaryDataArrayList"] != null)) {
+                    base.Tables.Add(new binaryDataArrayListDataTable(ds.Tables["binaryDataArrayList"]));
+                }
+                if ((ds.Tables["binaryDataArray"] != null)) {
+                    base.Tables.Add(new binaryDataArrayDataTable(ds.Tables["binaryDataArray"]));
+                }
+                if ((ds.Tables["chromatogramList"] != null)) {
+                    base.Tables.Add(new chromatogramListDataTable(ds.Tables["chromatogramList"]));
+                }
+                if ((ds.Tables["chromatogram"] != null)) {
+                    base.Tables.Add(new chromatogramDataTable(ds.Tables["chromatogram"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            MzMLDataSet ds = new MzMLDataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
