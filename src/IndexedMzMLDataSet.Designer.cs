@@ -31,7 +31,8 @@ namespace PSI_Interface.MSData.mzML_DataSet {
         private global::System.Data.DataRelation relationindex_offset;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public IndexedMzMLDataSet() {
+        public IndexedMzMLDataSet() : 
+                base("IndexedMzMLDataSet") {
             this.BeginInit();
             this.InitClass();
             System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
@@ -42,7 +43,7 @@ namespace PSI_Interface.MSData.mzML_DataSet {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected IndexedMzMLDataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                base(info, context) {
+                base(info, context, false) {
             if ((this.IsBinarySerialized(info, context) == true)) {
                 this.InitVars(false);
                 System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
@@ -2079,6 +2080,44 @@ namespace PSI_Interface.MSData.mzML_DataSet {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         internal void InitVars() {
             this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal override void InitVars(bool initTable) {
+            base.InitVars(initTable);
+            this.tableindexedmzML = ((indexedmzMLDataTable)(this.Tables["indexedmzML"]));
+            if ((initTable == true)) {
+                if ((this.tableindexedmzML != null)) {
+                    this.tableindexedmzML.InitVars();
+                }
+            }
+            this.tableindexList = ((indexListDataTable)(this.Tables["indexList"]));
+            if ((initTable == true)) {
+                if ((this.tableindexList != null)) {
+                    this.tableindexList.InitVars();
+                }
+            }
+            this.tableindex = ((indexDataTable)(this.Tables["index"]));
+            if ((initTable == true)) {
+                if ((this.tableindex != null)) {
+                    this.tableindex.InitVars();
+                }
+            }
+            this.tableoffset = ((offsetDataTable)(this.Tables["offset"]));
+            if ((initTable == true)) {
+                if ((this.tableoffset != null)) {
+                    this.tableoffset.InitVars();
+                }
+            }
+            this.relationindexedmzML_mzML = this.Relations["indexedmzML_mzML"];
+            this.relationindexedmzML_indexList = this.Relations["indexedmzML_indexList"];
+            this.relationindexList_index = this.Relations["indexList_index"];
+            this.relationindex_offset = this.Relations["index_offset"];
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static new global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return GetTypedDataSetSchema(xs, new IndexedMzMLDataSet());
         }
     }
 }

@@ -1242,7 +1242,11 @@ namespace PSI_Interface.MSData.mzML_DataSet {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-            MzMLDataSet ds = new MzMLDataSet();
+            return GetTypedDataSetSchema(xs, new MzMLDataSet());
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs, MzMLDataSet ds) {
             global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
             global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
             global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
@@ -1288,7 +1292,7 @@ namespace PSI_Interface.MSData.mzML_DataSet {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        internal void InitVars(bool initTable) {
+        internal virtual void InitVars(bool initTable) {
             this.tablemzML = ((mzMLDataTable)(this.Tables["mzML"]));
             if ((initTable == true)) {
                 if ((this.tablemzML != null)) {
