@@ -36,6 +36,8 @@ namespace PSI_Interface.MSData.mzML_DataSet {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             // Each table is created and added to the set before any constraint names its columns.
             // A constraint on a table outside the set cannot be added.
+            // Every parent table comes before its children, so the schema the set writes declares
+            // each key that a child's keyref names.
             tableindexedmzML = new indexedmzMLDataTable();
             base.Tables.Add(tableindexedmzML);
             // mzML rows are children of indexedmzML rows through their indexedmzML_Id, wired up
@@ -55,18 +57,6 @@ namespace PSI_Interface.MSData.mzML_DataSet {
             base.Tables.Add(tablefileDescription);
             tablefileContent = new fileContentDataTable();
             base.Tables.Add(tablefileContent);
-            // This table has a foreign key to many parent kinds, one column for each parent. Each
-            // row is expected to fill in only the parent it belongs to and leave the rest null, so
-            // the other constraints do not check it.
-            tablereferenceableParamGroupRef = new referenceableParamGroupRefDataTable();
-            base.Tables.Add(tablereferenceableParamGroupRef);
-            // cvParam rows can belong to any of many parent tables through separate nullable id
-            // columns, like referenceableParamGroupRef.
-            tablecvParam = new cvParamDataTable();
-            base.Tables.Add(tablecvParam);
-            // userParam mirrors cvParam and has the same set of possible parents.
-            tableuserParam = new userParamDataTable();
-            base.Tables.Add(tableuserParam);
             tablesourceFileList = new sourceFileListDataTable();
             base.Tables.Add(tablesourceFileList);
             tablesourceFile = new sourceFileDataTable();
@@ -135,6 +125,10 @@ namespace PSI_Interface.MSData.mzML_DataSet {
             // binaryDataArrayList, and it can own its own params.
             tablespectrum = new spectrumDataTable();
             base.Tables.Add(tablespectrum);
+            tablechromatogramList = new chromatogramListDataTable();
+            base.Tables.Add(tablechromatogramList);
+            tablechromatogram = new chromatogramDataTable();
+            base.Tables.Add(tablechromatogram);
             tablescanList = new scanListDataTable();
             base.Tables.Add(tablescanList);
             tablescan = new scanDataTable();
@@ -149,9 +143,6 @@ namespace PSI_Interface.MSData.mzML_DataSet {
             // or directly to a chromatogram. Only one of those parent ids is expected to be set.
             tableprecursor = new precursorDataTable();
             base.Tables.Add(tableprecursor);
-            // An isolationWindow row can sit under a precursor or under a product.
-            tableisolationWindow = new isolationWindowDataTable();
-            base.Tables.Add(tableisolationWindow);
             tableselectedIonList = new selectedIonListDataTable();
             base.Tables.Add(tableselectedIonList);
             tableselectedIon = new selectedIonDataTable();
@@ -164,15 +155,26 @@ namespace PSI_Interface.MSData.mzML_DataSet {
             // to a chromatogram.
             tableproduct = new productDataTable();
             base.Tables.Add(tableproduct);
+            // An isolationWindow row can sit under a precursor or under a product.
+            tableisolationWindow = new isolationWindowDataTable();
+            base.Tables.Add(tableisolationWindow);
             // binaryDataArrayList has two possible parents, spectrum or chromatogram.
             tablebinaryDataArrayList = new binaryDataArrayListDataTable();
             base.Tables.Add(tablebinaryDataArrayList);
             tablebinaryDataArray = new binaryDataArrayDataTable();
             base.Tables.Add(tablebinaryDataArray);
-            tablechromatogramList = new chromatogramListDataTable();
-            base.Tables.Add(tablechromatogramList);
-            tablechromatogram = new chromatogramDataTable();
-            base.Tables.Add(tablechromatogram);
+            // This table has a foreign key to many parent kinds, one column for each parent. Each
+            // row is expected to fill in only the parent it belongs to and leave the rest null, so
+            // the other constraints do not check it.
+            tablereferenceableParamGroupRef = new referenceableParamGroupRefDataTable();
+            base.Tables.Add(tablereferenceableParamGroupRef);
+            // cvParam rows can belong to any of many parent tables through separate nullable id
+            // columns, like referenceableParamGroupRef.
+            tablecvParam = new cvParamDataTable();
+            base.Tables.Add(tablecvParam);
+            // userParam mirrors cvParam and has the same set of possible parents.
+            tableuserParam = new userParamDataTable();
+            base.Tables.Add(tableuserParam);
             // The index tables sit under indexedmzML beside mzML rather than inside it, because
             // the offset index lies outside the mzML element.
             tableindexList = new indexListDataTable();

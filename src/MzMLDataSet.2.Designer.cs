@@ -13,6 +13,9 @@ namespace PSI_Interface.MSData.mzML_DataSet {
             this.Locale = new global::System.Globalization.CultureInfo("");
             this.EnforceConstraints = true;
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            // Every parent table comes before its children, so the written schema declares each key
+            // that a child's keyref names. The relations come before their foreign keys: a table
+            // nested in several parents takes no second nested relation while a key lacks its own.
             this.tablemzML = new mzMLDataTable();
             base.Tables.Add(this.tablemzML);
             this.tablecvList = new cvListDataTable();
@@ -23,12 +26,6 @@ namespace PSI_Interface.MSData.mzML_DataSet {
             base.Tables.Add(this.tablefileDescription);
             this.tablefileContent = new fileContentDataTable();
             base.Tables.Add(this.tablefileContent);
-            this.tablereferenceableParamGroupRef = new referenceableParamGroupRefDataTable();
-            base.Tables.Add(this.tablereferenceableParamGroupRef);
-            this.tablecvParam = new cvParamDataTable();
-            base.Tables.Add(this.tablecvParam);
-            this.tableuserParam = new userParamDataTable();
-            base.Tables.Add(this.tableuserParam);
             this.tablesourceFileList = new sourceFileListDataTable();
             base.Tables.Add(this.tablesourceFileList);
             this.tablesourceFile = new sourceFileDataTable();
@@ -85,6 +82,10 @@ namespace PSI_Interface.MSData.mzML_DataSet {
             base.Tables.Add(this.tablespectrumList);
             this.tablespectrum = new spectrumDataTable();
             base.Tables.Add(this.tablespectrum);
+            this.tablechromatogramList = new chromatogramListDataTable();
+            base.Tables.Add(this.tablechromatogramList);
+            this.tablechromatogram = new chromatogramDataTable();
+            base.Tables.Add(this.tablechromatogram);
             this.tablescanList = new scanListDataTable();
             base.Tables.Add(this.tablescanList);
             this.tablescan = new scanDataTable();
@@ -97,8 +98,6 @@ namespace PSI_Interface.MSData.mzML_DataSet {
             base.Tables.Add(this.tableprecursorList);
             this.tableprecursor = new precursorDataTable();
             base.Tables.Add(this.tableprecursor);
-            this.tableisolationWindow = new isolationWindowDataTable();
-            base.Tables.Add(this.tableisolationWindow);
             this.tableselectedIonList = new selectedIonListDataTable();
             base.Tables.Add(this.tableselectedIonList);
             this.tableselectedIon = new selectedIonDataTable();
@@ -109,14 +108,18 @@ namespace PSI_Interface.MSData.mzML_DataSet {
             base.Tables.Add(this.tableproductList);
             this.tableproduct = new productDataTable();
             base.Tables.Add(this.tableproduct);
+            this.tableisolationWindow = new isolationWindowDataTable();
+            base.Tables.Add(this.tableisolationWindow);
             this.tablebinaryDataArrayList = new binaryDataArrayListDataTable();
             base.Tables.Add(this.tablebinaryDataArrayList);
             this.tablebinaryDataArray = new binaryDataArrayDataTable();
             base.Tables.Add(this.tablebinaryDataArray);
-            this.tablechromatogramList = new chromatogramListDataTable();
-            base.Tables.Add(this.tablechromatogramList);
-            this.tablechromatogram = new chromatogramDataTable();
-            base.Tables.Add(this.tablechromatogram);
+            this.tablereferenceableParamGroupRef = new referenceableParamGroupRefDataTable();
+            base.Tables.Add(this.tablereferenceableParamGroupRef);
+            this.tablecvParam = new cvParamDataTable();
+            base.Tables.Add(this.tablecvParam);
+            this.tableuserParam = new userParamDataTable();
+            base.Tables.Add(this.tableuserParam);
             this.relationmzML_cvList = new global::System.Data.DataRelation("mzML_cvList", new global::System.Data.DataColumn[] {
                         this.tablemzML.mzML_IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablecvList.mzML_IdColumn}, false);

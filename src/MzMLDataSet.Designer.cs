@@ -8,6 +8,8 @@ namespace PSI_Interface.MSData.mzML_DataSet {
     ///</summary>
     public partial class MzMLDataSet : global::System.Data.DataSet {
         
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+        
         protected mzMLDataTable tablemzML;
         
         protected cvListDataTable tablecvList;
@@ -386,162 +388,7 @@ namespace PSI_Interface.MSData.mzML_DataSet {
             if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
                 global::System.Data.DataSet ds = new global::System.Data.DataSet();
                 ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
-                if ((ds.Tables["mzML"] != null)) {
-                    base.Tables.Add(new mzMLDataTable(ds.Tables["mzML"]));
-                }
-                if ((ds.Tables["cvList"] != null)) {
-                    base.Tables.Add(new cvListDataTable(ds.Tables["cvList"]));
-                }
-                if ((ds.Tables["cv"] != null)) {
-                    base.Tables.Add(new cvDataTable(ds.Tables["cv"]));
-                }
-                if ((ds.Tables["fileDescription"] != null)) {
-                    base.Tables.Add(new fileDescriptionDataTable(ds.Tables["fileDescription"]));
-                }
-                if ((ds.Tables["fileContent"] != null)) {
-                    base.Tables.Add(new fileContentDataTable(ds.Tables["fileContent"]));
-                }
-                if ((ds.Tables["referenceableParamGroupRef"] != null)) {
-                    base.Tables.Add(new referenceableParamGroupRefDataTable(ds.Tables["referenceableParamGroupRef"]));
-                }
-                if ((ds.Tables["cvParam"] != null)) {
-                    base.Tables.Add(new cvParamDataTable(ds.Tables["cvParam"]));
-                }
-                if ((ds.Tables["userParam"] != null)) {
-                    base.Tables.Add(new userParamDataTable(ds.Tables["userParam"]));
-                }
-                if ((ds.Tables["sourceFileList"] != null)) {
-                    base.Tables.Add(new sourceFileListDataTable(ds.Tables["sourceFileList"]));
-                }
-                if ((ds.Tables["sourceFile"] != null)) {
-                    base.Tables.Add(new sourceFileDataTable(ds.Tables["sourceFile"]));
-                }
-                if ((ds.Tables["contact"] != null)) {
-                    base.Tables.Add(new contactDataTable(ds.Tables["contact"]));
-                }
-                if ((ds.Tables["referenceableParamGroupList"] != null)) {
-                    base.Tables.Add(new referenceableParamGroupListDataTable(ds.Tables["referenceableParamGroupList"]));
-                }
-                if ((ds.Tables["referenceableParamGroup"] != null)) {
-                    base.Tables.Add(new referenceableParamGroupDataTable(ds.Tables["referenceableParamGroup"]));
-                }
-                if ((ds.Tables["sampleList"] != null)) {
-                    base.Tables.Add(new sampleListDataTable(ds.Tables["sampleList"]));
-                }
-                if ((ds.Tables["sample"] != null)) {
-                    base.Tables.Add(new sampleDataTable(ds.Tables["sample"]));
-                }
-                if ((ds.Tables["softwareList"] != null)) {
-                    base.Tables.Add(new softwareListDataTable(ds.Tables["softwareList"]));
-                }
-                if ((ds.Tables["software"] != null)) {
-                    base.Tables.Add(new softwareDataTable(ds.Tables["software"]));
-                }
-                if ((ds.Tables["scanSettingsList"] != null)) {
-                    base.Tables.Add(new scanSettingsListDataTable(ds.Tables["scanSettingsList"]));
-                }
-                if ((ds.Tables["scanSettings"] != null)) {
-                    base.Tables.Add(new scanSettingsDataTable(ds.Tables["scanSettings"]));
-                }
-                if ((ds.Tables["sourceFileRefList"] != null)) {
-                    base.Tables.Add(new sourceFileRefListDataTable(ds.Tables["sourceFileRefList"]));
-                }
-                if ((ds.Tables["sourceFileRef"] != null)) {
-                    base.Tables.Add(new sourceFileRefDataTable(ds.Tables["sourceFileRef"]));
-                }
-                if ((ds.Tables["targetList"] != null)) {
-                    base.Tables.Add(new targetListDataTable(ds.Tables["targetList"]));
-                }
-                if ((ds.Tables["target"] != null)) {
-                    base.Tables.Add(new targetDataTable(ds.Tables["target"]));
-                }
-                if ((ds.Tables["instrumentConfigurationList"] != null)) {
-                    base.Tables.Add(new instrumentConfigurationListDataTable(ds.Tables["instrumentConfigurationList"]));
-                }
-                if ((ds.Tables["instrumentConfiguration"] != null)) {
-                    base.Tables.Add(new instrumentConfigurationDataTable(ds.Tables["instrumentConfiguration"]));
-                }
-                if ((ds.Tables["componentList"] != null)) {
-                    base.Tables.Add(new componentListDataTable(ds.Tables["componentList"]));
-                }
-                if ((ds.Tables["source"] != null)) {
-                    base.Tables.Add(new sourceDataTable(ds.Tables["source"]));
-                }
-                if ((ds.Tables["analyzer"] != null)) {
-                    base.Tables.Add(new analyzerDataTable(ds.Tables["analyzer"]));
-                }
-                if ((ds.Tables["detector"] != null)) {
-                    base.Tables.Add(new detectorDataTable(ds.Tables["detector"]));
-                }
-                if ((ds.Tables["softwareRef"] != null)) {
-                    base.Tables.Add(new softwareRefDataTable(ds.Tables["softwareRef"]));
-                }
-                if ((ds.Tables["dataProcessingList"] != null)) {
-                    base.Tables.Add(new dataProcessingListDataTable(ds.Tables["dataProcessingList"]));
-                }
-                if ((ds.Tables["dataProcessing"] != null)) {
-                    base.Tables.Add(new dataProcessingDataTable(ds.Tables["dataProcessing"]));
-                }
-                if ((ds.Tables["processingMethod"] != null)) {
-                    base.Tables.Add(new processingMethodDataTable(ds.Tables["processingMethod"]));
-                }
-                if ((ds.Tables["run"] != null)) {
-                    base.Tables.Add(new runDataTable(ds.Tables["run"]));
-                }
-                if ((ds.Tables["spectrumList"] != null)) {
-                    base.Tables.Add(new spectrumListDataTable(ds.Tables["spectrumList"]));
-                }
-                if ((ds.Tables["spectrum"] != null)) {
-                    base.Tables.Add(new spectrumDataTable(ds.Tables["spectrum"]));
-                }
-                if ((ds.Tables["scanList"] != null)) {
-                    base.Tables.Add(new scanListDataTable(ds.Tables["scanList"]));
-                }
-                if ((ds.Tables["scan"] != null)) {
-                    base.Tables.Add(new scanDataTable(ds.Tables["scan"]));
-                }
-                if ((ds.Tables["scanWindowList"] != null)) {
-                    base.Tables.Add(new scanWindowListDataTable(ds.Tables["scanWindowList"]));
-                }
-                if ((ds.Tables["scanWindow"] != null)) {
-                    base.Tables.Add(new scanWindowDataTable(ds.Tables["scanWindow"]));
-                }
-                if ((ds.Tables["precursorList"] != null)) {
-                    base.Tables.Add(new precursorListDataTable(ds.Tables["precursorList"]));
-                }
-                if ((ds.Tables["precursor"] != null)) {
-                    base.Tables.Add(new precursorDataTable(ds.Tables["precursor"]));
-                }
-                if ((ds.Tables["isolationWindow"] != null)) {
-                    base.Tables.Add(new isolationWindowDataTable(ds.Tables["isolationWindow"]));
-                }
-                if ((ds.Tables["selectedIonList"] != null)) {
-                    base.Tables.Add(new selectedIonListDataTable(ds.Tables["selectedIonList"]));
-                }
-                if ((ds.Tables["selectedIon"] != null)) {
-                    base.Tables.Add(new selectedIonDataTable(ds.Tables["selectedIon"]));
-                }
-                if ((ds.Tables["activation"] != null)) {
-                    base.Tables.Add(new activationDataTable(ds.Tables["activation"]));
-                }
-                if ((ds.Tables["productList"] != null)) {
-                    base.Tables.Add(new productListDataTable(ds.Tables["productList"]));
-                }
-                if ((ds.Tables["product"] != null)) {
-                    base.Tables.Add(new productDataTable(ds.Tables["product"]));
-                }
-                if ((ds.Tables["binaryDataArrayList"] != null)) {
-                    base.Tables.Add(new binaryDataArrayListDataTable(ds.Tables["binaryDataArrayList"]));
-                }
-                if ((ds.Tables["binaryDataArray"] != null)) {
-                    base.Tables.Add(new binaryDataArrayDataTable(ds.Tables["binaryDataArray"]));
-                }
-                if ((ds.Tables["chromatogramList"] != null)) {
-                    base.Tables.Add(new chromatogramListDataTable(ds.Tables["chromatogramList"]));
-                }
-                if ((ds.Tables["chromatogram"] != null)) {
-                    base.Tables.Add(new chromatogramDataTable(ds.Tables["chromatogram"]));
-                }
+                this.InitClass();
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
                 this.Namespace = ds.Namespace;
@@ -1029,6 +876,18 @@ namespace PSI_Interface.MSData.mzML_DataSet {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void InitializeDerivedDataSet() {
             this.BeginInit();
             this.InitClass();
@@ -1049,162 +908,7 @@ namespace PSI_Interface.MSData.mzML_DataSet {
                 this.Reset();
                 global::System.Data.DataSet ds = new global::System.Data.DataSet();
                 ds.ReadXml(reader);
-                if ((ds.Tables["mzML"] != null)) {
-                    base.Tables.Add(new mzMLDataTable(ds.Tables["mzML"]));
-                }
-                if ((ds.Tables["cvList"] != null)) {
-                    base.Tables.Add(new cvListDataTable(ds.Tables["cvList"]));
-                }
-                if ((ds.Tables["cv"] != null)) {
-                    base.Tables.Add(new cvDataTable(ds.Tables["cv"]));
-                }
-                if ((ds.Tables["fileDescription"] != null)) {
-                    base.Tables.Add(new fileDescriptionDataTable(ds.Tables["fileDescription"]));
-                }
-                if ((ds.Tables["fileContent"] != null)) {
-                    base.Tables.Add(new fileContentDataTable(ds.Tables["fileContent"]));
-                }
-                if ((ds.Tables["referenceableParamGroupRef"] != null)) {
-                    base.Tables.Add(new referenceableParamGroupRefDataTable(ds.Tables["referenceableParamGroupRef"]));
-                }
-                if ((ds.Tables["cvParam"] != null)) {
-                    base.Tables.Add(new cvParamDataTable(ds.Tables["cvParam"]));
-                }
-                if ((ds.Tables["userParam"] != null)) {
-                    base.Tables.Add(new userParamDataTable(ds.Tables["userParam"]));
-                }
-                if ((ds.Tables["sourceFileList"] != null)) {
-                    base.Tables.Add(new sourceFileListDataTable(ds.Tables["sourceFileList"]));
-                }
-                if ((ds.Tables["sourceFile"] != null)) {
-                    base.Tables.Add(new sourceFileDataTable(ds.Tables["sourceFile"]));
-                }
-                if ((ds.Tables["contact"] != null)) {
-                    base.Tables.Add(new contactDataTable(ds.Tables["contact"]));
-                }
-                if ((ds.Tables["referenceableParamGroupList"] != null)) {
-                    base.Tables.Add(new referenceableParamGroupListDataTable(ds.Tables["referenceableParamGroupList"]));
-                }
-                if ((ds.Tables["referenceableParamGroup"] != null)) {
-                    base.Tables.Add(new referenceableParamGroupDataTable(ds.Tables["referenceableParamGroup"]));
-                }
-                if ((ds.Tables["sampleList"] != null)) {
-                    base.Tables.Add(new sampleListDataTable(ds.Tables["sampleList"]));
-                }
-                if ((ds.Tables["sample"] != null)) {
-                    base.Tables.Add(new sampleDataTable(ds.Tables["sample"]));
-                }
-                if ((ds.Tables["softwareList"] != null)) {
-                    base.Tables.Add(new softwareListDataTable(ds.Tables["softwareList"]));
-                }
-                if ((ds.Tables["software"] != null)) {
-                    base.Tables.Add(new softwareDataTable(ds.Tables["software"]));
-                }
-                if ((ds.Tables["scanSettingsList"] != null)) {
-                    base.Tables.Add(new scanSettingsListDataTable(ds.Tables["scanSettingsList"]));
-                }
-                if ((ds.Tables["scanSettings"] != null)) {
-                    base.Tables.Add(new scanSettingsDataTable(ds.Tables["scanSettings"]));
-                }
-                if ((ds.Tables["sourceFileRefList"] != null)) {
-                    base.Tables.Add(new sourceFileRefListDataTable(ds.Tables["sourceFileRefList"]));
-                }
-                if ((ds.Tables["sourceFileRef"] != null)) {
-                    base.Tables.Add(new sourceFileRefDataTable(ds.Tables["sourceFileRef"]));
-                }
-                if ((ds.Tables["targetList"] != null)) {
-                    base.Tables.Add(new targetListDataTable(ds.Tables["targetList"]));
-                }
-                if ((ds.Tables["target"] != null)) {
-                    base.Tables.Add(new targetDataTable(ds.Tables["target"]));
-                }
-                if ((ds.Tables["instrumentConfigurationList"] != null)) {
-                    base.Tables.Add(new instrumentConfigurationListDataTable(ds.Tables["instrumentConfigurationList"]));
-                }
-                if ((ds.Tables["instrumentConfiguration"] != null)) {
-                    base.Tables.Add(new instrumentConfigurationDataTable(ds.Tables["instrumentConfiguration"]));
-                }
-                if ((ds.Tables["componentList"] != null)) {
-                    base.Tables.Add(new componentListDataTable(ds.Tables["componentList"]));
-                }
-                if ((ds.Tables["source"] != null)) {
-                    base.Tables.Add(new sourceDataTable(ds.Tables["source"]));
-                }
-                if ((ds.Tables["analyzer"] != null)) {
-                    base.Tables.Add(new analyzerDataTable(ds.Tables["analyzer"]));
-                }
-                if ((ds.Tables["detector"] != null)) {
-                    base.Tables.Add(new detectorDataTable(ds.Tables["detector"]));
-                }
-                if ((ds.Tables["softwareRef"] != null)) {
-                    base.Tables.Add(new softwareRefDataTable(ds.Tables["softwareRef"]));
-                }
-                if ((ds.Tables["dataProcessingList"] != null)) {
-                    base.Tables.Add(new dataProcessingListDataTable(ds.Tables["dataProcessingList"]));
-                }
-                if ((ds.Tables["dataProcessing"] != null)) {
-                    base.Tables.Add(new dataProcessingDataTable(ds.Tables["dataProcessing"]));
-                }
-                if ((ds.Tables["processingMethod"] != null)) {
-                    base.Tables.Add(new processingMethodDataTable(ds.Tables["processingMethod"]));
-                }
-                if ((ds.Tables["run"] != null)) {
-                    base.Tables.Add(new runDataTable(ds.Tables["run"]));
-                }
-                if ((ds.Tables["spectrumList"] != null)) {
-                    base.Tables.Add(new spectrumListDataTable(ds.Tables["spectrumList"]));
-                }
-                if ((ds.Tables["spectrum"] != null)) {
-                    base.Tables.Add(new spectrumDataTable(ds.Tables["spectrum"]));
-                }
-                if ((ds.Tables["scanList"] != null)) {
-                    base.Tables.Add(new scanListDataTable(ds.Tables["scanList"]));
-                }
-                if ((ds.Tables["scan"] != null)) {
-                    base.Tables.Add(new scanDataTable(ds.Tables["scan"]));
-                }
-                if ((ds.Tables["scanWindowList"] != null)) {
-                    base.Tables.Add(new scanWindowListDataTable(ds.Tables["scanWindowList"]));
-                }
-                if ((ds.Tables["scanWindow"] != null)) {
-                    base.Tables.Add(new scanWindowDataTable(ds.Tables["scanWindow"]));
-                }
-                if ((ds.Tables["precursorList"] != null)) {
-                    base.Tables.Add(new precursorListDataTable(ds.Tables["precursorList"]));
-                }
-                if ((ds.Tables["precursor"] != null)) {
-                    base.Tables.Add(new precursorDataTable(ds.Tables["precursor"]));
-                }
-                if ((ds.Tables["isolationWindow"] != null)) {
-                    base.Tables.Add(new isolationWindowDataTable(ds.Tables["isolationWindow"]));
-                }
-                if ((ds.Tables["selectedIonList"] != null)) {
-                    base.Tables.Add(new selectedIonListDataTable(ds.Tables["selectedIonList"]));
-                }
-                if ((ds.Tables["selectedIon"] != null)) {
-                    base.Tables.Add(new selectedIonDataTable(ds.Tables["selectedIon"]));
-                }
-                if ((ds.Tables["activation"] != null)) {
-                    base.Tables.Add(new activationDataTable(ds.Tables["activation"]));
-                }
-                if ((ds.Tables["productList"] != null)) {
-                    base.Tables.Add(new productListDataTable(ds.Tables["productList"]));
-                }
-                if ((ds.Tables["product"] != null)) {
-                    base.Tables.Add(new productDataTable(ds.Tables["product"]));
-                }
-                if ((ds.Tables["binaryDataArrayList"] != null)) {
-                    base.Tables.Add(new binaryDataArrayListDataTable(ds.Tables["binaryDataArrayList"]));
-                }
-                if ((ds.Tables["binaryDataArray"] != null)) {
-                    base.Tables.Add(new binaryDataArrayDataTable(ds.Tables["binaryDataArray"]));
-                }
-                if ((ds.Tables["chromatogramList"] != null)) {
-                    base.Tables.Add(new chromatogramListDataTable(ds.Tables["chromatogramList"]));
-                }
-                if ((ds.Tables["chromatogram"] != null)) {
-                    base.Tables.Add(new chromatogramDataTable(ds.Tables["chromatogram"]));
-                }
+                this.InitClass();
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
                 this.Namespace = ds.Namespace;
